@@ -12,7 +12,7 @@ public static class Player
         renderer.isVisible = !args.Contains("hidden");
         script.components = new Component[] { script, renderer };
         script.Start();
-        for (int frame = 0; frame < int.Parse(args[3]); frame++) script.Update();
+        for (int frame = int.Parse(args[3]); frame > 0; frame--) script.Update();
         Vector3 angles = script.transform.eulerAngles;
         Console.WriteLine($"{angles.x} {angles.y} {angles.z}");
     }
