@@ -33,12 +33,9 @@ public class rotateScript : MonoBehaviour
         else if (skinndedMeshRenderer && !skinndedMeshRenderer.isVisible) return;
         if (rot.x != 0)
         {
-            // Each axis re-reads eulerAngles, so it builds on the previous axis's write; rot.x 90
+            // Turns about its own X axis, as eulerAngles.x reads back mirrored past 90; rot.x 90
             // at 0.02 s adds 1.8 degrees.
-            float x = transform.eulerAngles.x + (rot.x * Time.deltaTime);
-            angles = transform.eulerAngles;
-            angles.x = x;
-            transform.eulerAngles = angles;
+            transform.Rotate(rot.x * Time.deltaTime, 0, 0);
         }
         if (rot.y != 0)
         {

@@ -23,7 +23,11 @@ namespace UnityEngine
         public Component GetComponent(Type type) => Array.Find(components, type.IsInstanceOfType);
     }
 
-    public class Transform { public Vector3 eulerAngles; }
+    public class Transform
+    {
+        public Vector3 eulerAngles;
+        public void Rotate(float x, float y, float z) { eulerAngles.x += x; eulerAngles.y += y; eulerAngles.z += z; }
+    }
     public class MonoBehaviour : Component { }
     public class Renderer : Component { public bool isVisible = true; }
     public class MeshRenderer : Renderer { }
